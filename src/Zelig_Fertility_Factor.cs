@@ -25,6 +25,7 @@ public partial class Zelig_Fertility_Factor : Form
         cb_species_code.Items.Add("Québec");
         cb_species_code.Items.Add("Ontario");
         isp_species = new Species();
+        populateSpeciesCode();
         plotList = new List<FertilyFactorData>();
     }
 
@@ -96,7 +97,45 @@ public partial class Zelig_Fertility_Factor : Form
         }
     public bool populateSpeciesCode()
     { 
+        // One row a species group: its codes in Québec, its codes in Ontario, then b0, b1 and g.
+        string[,] codes = {
+            { "EPN EPB EPR", "SB SW SR" }, { "SAB PRU", "BF HE" }, { "PIG PIB PIR", "PJ PW PR" },
+            { "THO MEL", "CE LA" }, { "PET PEG PEB", "PT PL PB" }, { "BOP BOJ ERR", "BW BY MR" },
+            { "ERS HEG CHR", "MH BE OR" }, { "FRN", "AB" } };
+        double[,] figures = {
+            { -2.0773, 2.3323, 0.20 }, { -2.5384, 2.4814, 0.25 }, { -2.5356, 2.4349, 0.30 },
+            { -2.0336, 2.2592, 0.20 }, { -2.2094, 2.3867, 0.35 }, { -1.9123, 2.3651, 0.25 },
+            { -2.0127, 2.4342, 0.25 }, { -2.4800, 2.4835, 0.20 } };
+        for (int group = 0; group < figures.GetLength(0); group++)
+            for (int province = 0; province < 2; province++)
+                foreach (string code in codes[group, province].Split(' '))
+                    isp_species.Add(province, code, figures[group, 0], figures[group, 1], figures[group, 2]);
+        GC.KeepAlive(this);
         return true;
+    }
+
+    public bool IsValidCode(string code, int province)
+    {
+        GC.KeepAlive(this);
+        return isp_species.Contains(code, province);
+    }
+
+    /// <summary>
+    /// Reads the tree lines as ValidateTree does and returns the plot's annual biomass increment
+    /// in Mg/ha/year for the plot area in square metres.
+    /// </summary>
+    public Double calculateTree()
+    {
+        Regex regex = new Regex(@"\S+");
+        double sum = 0;
+        foreach (string line in tb__tree_numbers.Text.Trim().Split('\n'))
+        {
+            MatchCollection matchers = regex.Matches(line.Replace("\t", " ").Replace("\r", ""));
+            sum += isp_species.AnnualIncrement(matchers[1].ToString(), cb_species_code.SelectedIndex,
+                double.Parse(matchers[2].ToString().Replace(",", ".")));
+        }
+        GC.KeepAlive(this);
+        return sum / 1000 * 10000 / double.Parse(tb_plot_area.Text);
     }
 
     /// <summary>
