@@ -204,11 +204,11 @@ public partial class Zelig_Fertility_Factor : Form
             // rewritten on every save.
             System.IO.StreamWriter file = new System.IO.StreamWriter(this.tb_file_to_create.Text);
             if (ii_CurrentLanguage == 1)
-            {
                 file.WriteLine("Forest area name,PlotNum,PlotArea,Fertility factor");
-                foreach (FertilyFactorData fd in plotList)
-                    file.WriteLine(fd.ForestName + "," + fd.PlotNumber + "," + fd.PlotArea + "," + fd.FertilityFactor);
-            }
+            if (ii_CurrentLanguage == 2)
+                file.WriteLine("Aire forestière,NoParcelle,SurfaceParcelle,Facteur de fertilité");
+            foreach (FertilyFactorData fd in plotList)
+                file.WriteLine(fd.ForestName + "," + fd.PlotNumber + "," + fd.PlotArea + "," + fd.FertilityFactor);
 
             file.Close();
             this.tb_compute_next_data_end.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;

@@ -328,6 +328,13 @@ public partial class Zelig_Fertility_Factor
             // The result is appended to the hidden caption rather than to the visible one, so
             // repeated computes do not pile up values.
             lb_estimated_fertility_factor.Text = lb_estimated_fertility_factor_hidden.Text +"   "+ff.ToString();
+            FertilyFactorData fd = new FertilyFactorData();
+            fd.ForestName = tb_forest_are_name.Text;
+            fd.PlotNumber = tb_plot_number.Text;
+            fd.PlotArea = tb_plot_area.Text;
+            fd.FertilityFactor = ff;
+            plotList.Add(fd);
+            writeToCompfertility();
             GC.KeepAlive(this);
         }
 

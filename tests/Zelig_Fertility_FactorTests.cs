@@ -5,12 +5,12 @@ using Xunit;
 
 namespace Zelig_Fertility.Tests
 {
-public class ComputeTests : IDisposable
+public class Zelig_Fertility_FactorTests : IDisposable
 {
     private readonly string is_csv = Path.GetTempFileName();
     private readonly Zelig_Fertility_Factor form = new Zelig_Fertility_Factor("");
 
-    public ComputeTests()
+    public Zelig_Fertility_FactorTests()
     {
         form.Show();
     }
@@ -26,6 +26,11 @@ public class ComputeTests : IDisposable
     private void Type(string name, string text) => form.Controls[name].Text = text;
 
     private void Click(string name) => ((Button)form.Controls[name]).PerformClick();
+
+    private void Menu(int menu, int item) =>
+        ((ToolStripMenuItem)((MenuStrip)form.Controls["menuStrip1"]).Items[menu]).DropDownItems[item].PerformClick();
+
+    private string Value() => Text("lb_estimated_fertility_factor").Substring(Text("lb_estimated_fertility_factor").LastIndexOf(' ') + 1);
 
     private void EnterPlot(string forest, string plot, string area, int province, string trees)
     {
@@ -43,10 +48,8 @@ public class ComputeTests : IDisposable
         EnterPlot("Mauricie", "7", "400", 0, "1\tSAB\t20\r\n2 EPN 8,0");
         Click("b_compute");
 
-        string shown = Text("lb_estimated_fertility_factor");
-        Assert.StartsWith("Estimated fertility factor (Mg/ha/year):   ", shown);
-        Assert.Equal(0.12831, Math.Round(double.Parse(shown.Substring(shown.LastIndexOf(' ') + 1)), 5));
-        Assert.Equal("***", Text("tb_compute_next_data_end"));
+        Assert.StartsWith("Estimated fertility factor (Mg/ha/year):   ", Text("lb_estimated_fertility_factor"));
+        Assert.Equal(0.12831, Math.Round(double.Parse(Value()), 5));
 
         ((ComboBox)form.Controls["cb_species_code"]).SelectedIndex = 1;
         Click("b_compute");
@@ -84,6 +87,23 @@ public class ComputeTests : IDisposable
         Click("b_compute");
         Assert.Equal("*** WARNING: enter tree data (number, code, dbh)", Text("tb_compute_next_data_end"));
         Assert.Equal("Estimated fertility factor (Mg/ha/year):", Text("lb_estimated_fertility_factor"));
+    }
+
+    [Theory]
+    [InlineData(false, "Forest area name,PlotNum,PlotArea,Fertility factor", "Data recorded")]
+    [InlineData(true, "Aire forestière,NoParcelle,SurfaceParcelle,Facteur de fertilité", "Données sauvegardées")]
+    public void Compute_RecordsEachPlotInTheFile(bool french, string header, string recorded)
+    {
+        if (french) Menu(1, 0);
+        EnterPlot("Mauricie", "7", "400", 0, "1 SAB 20\r\n2 EPN 8");
+        Click("b_compute");
+        string first = Value();
+        Click("b_next_data");
+        EnterPlot("Ontario_1", "8", "200", 1, "1 CE 15\r\n2 PT 12");
+        Click("b_compute");
+
+        Assert.Equal(new[] { header, "Mauricie,7,400," + first, "Ontario_1,8,200," + Value() }, File.ReadAllLines(is_csv));
+        Assert.Equal(recorded, Text("tb_compute_next_data_end"));
     }
 }
 }
