@@ -65,7 +65,9 @@ public partial class Zelig_Fertility_Factor
                 st1 = lb_species_code.Text;
                 this.lb_species_code.Text = this.lb_species_code.Tag.ToString();
                 this.lb_species_code.Tag = st1;
-                st1 = lb_estimated_fertility_factor.Text;
+                // The bare caption, not the shown value, goes to Tag, so that no earlier value
+                // comes back with the language and is then shown before the next one.
+                st1 = lb_estimated_fertility_factor_hidden.Text;
                 this.lb_estimated_fertility_factor.Text = this.lb_estimated_fertility_factor.Tag.ToString();
                 this.lb_estimated_fertility_factor.Tag = st1;
                 // The hidden label keeps the bare caption in the active language. b_compute_Click
@@ -124,7 +126,7 @@ public partial class Zelig_Fertility_Factor
                 st1 = lb_species_code.Text;
                 this.lb_species_code.Text = this.lb_species_code.Tag.ToString();
                 this.lb_species_code.Tag = st1;
-                st1 = lb_estimated_fertility_factor.Text;
+                st1 = lb_estimated_fertility_factor_hidden.Text;
                 this.lb_estimated_fertility_factor.Text = this.lb_estimated_fertility_factor.Tag.ToString();
                 this.lb_estimated_fertility_factor.Tag = st1;
                 // Keep the hidden caption in step with the French text. Otherwise the next result

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -104,6 +105,86 @@ public class Zelig_Fertility_FactorTests : IDisposable
 
         Assert.Equal(new[] { header, "Mauricie,7,400," + first, "Ontario_1,8,200," + Value() }, File.ReadAllLines(is_csv));
         Assert.Equal(recorded, Text("tb_compute_next_data_end"));
+    }
+
+    [Fact]
+    public void Language_TurnsTheFormAndTheWarningsToFrenchAndBack()
+    {
+        MenuStrip menu = (MenuStrip)form.Controls["menuStrip1"];
+        EnterPlot("Mauricie", "7", "400", 0, "1 SAB 20");
+        Click("b_compute");
+        Menu(1, 1);
+        Menu(1, 0);
+        Menu(1, 0);
+        Assert.Equal(new[] { "Fichier", "Langues", "Numéro de parcelle", "Calculer", "Coller", "Facteur de fertilité calculé (Mg/ha/année):" },
+            new[] { menu.Items[0].Text, menu.Items[1].Text, Text("lb_plot_number"), Text("b_compute"), Text("b_paste"), Text("lb_estimated_fertility_factor") });
+        Type("tb_plot_number", "");
+        Click("b_compute");
+        Assert.Equal("*** Avis: entrer le numéro de parcelle", Text("tb_compute_next_data_end"));
+
+        Menu(1, 1);
+        Assert.Equal(new[] { "File", "Language", "Plot number", "Compute", "Paste", "Estimated fertility factor (Mg/ha/year):" },
+            new[] { menu.Items[0].Text, menu.Items[1].Text, Text("lb_plot_number"), Text("b_compute"), Text("b_paste"), Text("lb_estimated_fertility_factor") });
+        Type("tb_plot_number", "7");
+        Click("b_compute");
+        Assert.Equal("Estimated fertility factor (Mg/ha/year):   " + Value(), Text("lb_estimated_fertility_factor"));
+    }
+
+    [Fact]
+    public void NextSamplePlot_ClearsThePlotAndKeepsTheFile()
+    {
+        EnterPlot("Mauricie", "7", "400", 0, "1 SAB 20");
+        Click("b_next_data");
+
+        Assert.Equal(new[] { is_csv, "", "", "", "", "" }, new[] { Text("tb_file_to_create"), Text("tb_forest_are_name"),
+            Text("tb_plot_number"), Text("tb_plot_area"), Text("cb_species_code"), Text("tb__tree_numbers") });
+        Assert.Equal(-1, ((ComboBox)form.Controls["cb_species_code"]).SelectedIndex);
+    }
+
+    [Fact]
+    public void Paste_AppendsTheClipboardLines_Clear_EmptiesTheTrees()
+    {
+        Type("tb__tree_numbers", "1 SAB 20\r\n");
+        Clipboard.SetText("2\tEPN\t8\r\n\r\n  \r\n3\tPIG\t12,5\r\n");
+        Click("b_paste");
+        Assert.Equal("1 SAB 20\r\n2       EPN       8\r\n3       PIG       12,5", Text("tb__tree_numbers"));
+
+        Click("b_clear");
+        Assert.Equal("", Text("tb__tree_numbers"));
+    }
+
+    [Fact]
+    public void RightClickOnTheFilePath_FillsTheSamplePlot()
+    {
+        Action rightClick = () => typeof(Control).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance)
+            .Invoke(form.Controls["tb_file_to_create"], new object[] { new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0) });
+        rightClick();
+        Assert.Equal("", Text("tb_forest_are_name"));
+
+        Type("tb_file_to_create", is_csv);
+        rightClick();
+        Assert.Equal(new[] { is_csv, "mauricie", "76", "404" },
+            new[] { Text("tb_file_to_create"), Text("tb_forest_are_name"), Text("tb_plot_number"), Text("tb_plot_area") });
+        Assert.True(form.Controls["dataGridView1"].Visible);
+
+        ((ComboBox)form.Controls["cb_species_code"]).SelectedIndex = 1;
+        rightClick();
+        Assert.Equal(new[] { @"C:\Projects\Zelig_Fertility_Factor\Ontario.csv", "Ontario_1", "1", "409" },
+            new[] { Text("tb_file_to_create"), Text("tb_forest_are_name"), Text("tb_plot_number"), Text("tb_plot_area") });
+    }
+
+    [Fact]
+    public void FieldChecks_RefuseAPlotAreaOrNumberThatIsNotAPositiveNumber()
+    {
+        string[,] refused = { { "tb_plot_area", "abc" }, { "tb_plot_area", "0" }, { "tb_plot_area", "-4" }, { "tb_plot_number", "0.5" } };
+        for (int i = 0; i < refused.GetLength(0); i++)
+        {
+            EnterPlot("Mauricie", "7", "400", 0, "1 SAB 20");
+            Type(refused[i, 0], refused[i, 1]);
+            Assert.False(form.ValidateChildren(), refused[i, 0] + " " + refused[i, 1]);
+        }
+        EnterPlot("Mauricie", "1", "0.5", 0, "1 SAB 20");
+        Assert.True(form.ValidateChildren());
     }
 }
 }
