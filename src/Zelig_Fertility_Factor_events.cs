@@ -65,8 +65,8 @@ public partial class Zelig_Fertility_Factor
                 st1 = lb_species_code.Text;
                 this.lb_species_code.Text = this.lb_species_code.Tag.ToString();
                 this.lb_species_code.Tag = st1;
-                // The bare caption, not the shown value, goes to Tag, so that no earlier value
-                // comes back with the language and is then shown before the next one.
+                // Tag takes the bare caption, not the one with a computed value, so that a later
+                // switch back shows no stale value and the hidden caption below stays bare.
                 st1 = lb_estimated_fertility_factor_hidden.Text;
                 this.lb_estimated_fertility_factor.Text = this.lb_estimated_fertility_factor.Tag.ToString();
                 this.lb_estimated_fertility_factor.Tag = st1;
