@@ -111,20 +111,21 @@ public class Zelig_Fertility_FactorTests : IDisposable
     public void Language_TurnsTheFormAndTheWarningsToFrenchAndBack()
     {
         MenuStrip menu = (MenuStrip)form.Controls["menuStrip1"];
+        Func<string[]> shown = () => new[] { menu.Items[0].Text, menu.Items[1].Text, Text("lb_plot_number"), Text("b_compute"), Text("b_paste"), Text("lb_estimated_fertility_factor") };
         EnterPlot("Mauricie", "7", "400", 0, "1 SAB 20");
         Click("b_compute");
         Menu(1, 1);
         Menu(1, 0);
         Menu(1, 0);
         Assert.Equal(new[] { "Fichier", "Langues", "Numéro de parcelle", "Calculer", "Coller", "Facteur de fertilité calculé (Mg/ha/année):" },
-            new[] { menu.Items[0].Text, menu.Items[1].Text, Text("lb_plot_number"), Text("b_compute"), Text("b_paste"), Text("lb_estimated_fertility_factor") });
+            shown());
         Type("tb_plot_number", "");
         Click("b_compute");
         Assert.Equal("*** Avis: entrer le numéro de parcelle", Text("tb_compute_next_data_end"));
 
         Menu(1, 1);
         Assert.Equal(new[] { "File", "Language", "Plot number", "Compute", "Paste", "Estimated fertility factor (Mg/ha/year):" },
-            new[] { menu.Items[0].Text, menu.Items[1].Text, Text("lb_plot_number"), Text("b_compute"), Text("b_paste"), Text("lb_estimated_fertility_factor") });
+            shown());
         Type("tb_plot_number", "7");
         Click("b_compute");
         Assert.Equal("Estimated fertility factor (Mg/ha/year):   " + Value(), Text("lb_estimated_fertility_factor"));
