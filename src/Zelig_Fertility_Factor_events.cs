@@ -415,12 +415,16 @@ public partial class Zelig_Fertility_Factor
                 // empty lines.
                 if (!string.IsNullOrWhiteSpace(st1))
                 {
+                    // A line goes on a line of its own, also after text that a former paste or
+                    // the user left without a final line break.
+                    if (tb__tree_numbers.Text.Length > 0 && !tb__tree_numbers.Text.EndsWith("\n"))
+                        tb__tree_numbers.Text = tb__tree_numbers.Text + "\r\n";
                     tb__tree_numbers.Text = tb__tree_numbers.Text + st1;
                    
                 }
             }
             // This removes the final line break, so the last line is not followed by an empty one.
-            if (tb__tree_numbers.Text.LastIndexOf("\r\n") == tb__tree_numbers.Text.Length - 2)
+            if (tb__tree_numbers.Text.EndsWith("\r\n"))
             {
                 tb__tree_numbers.Text = tb__tree_numbers.Text.Substring(0, tb__tree_numbers.Text.Length - 2);
             }

@@ -145,10 +145,12 @@ public class Zelig_Fertility_FactorTests : IDisposable
     [Fact]
     public void Paste_AppendsTheClipboardLines_Clear_EmptiesTheTrees()
     {
-        Type("tb__tree_numbers", "1 SAB 20\r\n");
+        Clipboard.SetText("1");
+        Click("b_paste");
+        Assert.Equal("1", Text("tb__tree_numbers"));
         Clipboard.SetText("2\tEPN\t8\r\n\r\n  \r\n3\tPIG\t12,5\r\n");
         Click("b_paste");
-        Assert.Equal("1 SAB 20\r\n2       EPN       8\r\n3       PIG       12,5", Text("tb__tree_numbers"));
+        Assert.Equal("1\r\n2       EPN       8\r\n3       PIG       12,5", Text("tb__tree_numbers"));
 
         Click("b_clear");
         Assert.Equal("", Text("tb__tree_numbers"));
