@@ -55,7 +55,7 @@ public partial class Zelig_Fertility_Factor : Form
             }
             for (i = 0; i < numLines; i++)
             {
-                s = lines[i];
+                s = lines[i].Trim();
                 // Tabs become spaces. For example, "12\tSAB\t23,5\r" becomes "12 SAB 23,5", which
                 // has two gaps.
                 s = s.Replace("\t", " ");
@@ -65,8 +65,8 @@ public partial class Zelig_Fertility_Factor : Form
                 // by a non-space is counted.
                 s = s.Replace("  ", " ");
                 iSpace = 0;
-                // A space counts only when a field follows it. Two counted spaces therefore mean
-                // exactly three fields, unless the line starts with a space.
+                // A space counts only when a field follows it. The line was trimmed above, so two
+                // counted spaces mean exactly three fields.
                 for (j = 0; j < s.Length; j++)
                  if (s[j] == ' ' && j + 1 < s.Length && s[j+1] != ' ') iSpace++;
                 if (iSpace != 2) 

@@ -76,7 +76,7 @@ public class Zelig_Fertility_FactorTests : IDisposable
         Assert.Equal("*** WARNING: A province ....", Text("tb_compute_next_data_end"));
 
         ((ComboBox)form.Controls["cb_species_code"]).SelectedIndex = 0;
-        string[] refused = { "1 SAB", "1 SAB 20 4", "x SAB 20", "1 SAB 2x" };
+        string[] refused = { "1 SAB", "1 SAB 20 4", "x SAB 20", "1 SAB 2x", "1 SAB 20\r\n 2 EPN" };
         foreach (string trees in refused)
         {
             Type("tb__tree_numbers", trees);
