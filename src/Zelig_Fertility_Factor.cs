@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
@@ -88,8 +89,8 @@ public partial class Zelig_Fertility_Factor : Form
                     return false;
                 }
                 // A decimal comma is accepted by turning it into a dot before parsing, so "23,5"
-                // is read as 23.5.
-                if (!double.TryParse(matchers[2].ToString().Replace(",", "."), out f2)) return false;
+                // is read as 23.5 whatever the culture.
+                if (!double.TryParse(matchers[2].ToString().Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out f2)) return false;
             }
             errorProvider1.SetError(tb__tree_numbers, "");
             GC.KeepAlive(this);
@@ -132,7 +133,7 @@ public partial class Zelig_Fertility_Factor : Form
         {
             MatchCollection matchers = regex.Matches(line.Replace("\t", " ").Replace("\r", ""));
             sum += isp_species.AnnualIncrement(matchers[1].ToString(), cb_species_code.SelectedIndex,
-                double.Parse(matchers[2].ToString().Replace(",", ".")));
+                double.Parse(matchers[2].ToString().Replace(",", "."), CultureInfo.InvariantCulture));
         }
         GC.KeepAlive(this);
         return sum / 1000 * 10000 / double.Parse(tb_plot_area.Text);
@@ -208,7 +209,7 @@ public partial class Zelig_Fertility_Factor : Form
             if (ii_CurrentLanguage == 2)
                 file.WriteLine("Aire forestière,NoParcelle,SurfaceParcelle,Facteur de fertilité");
             foreach (FertilyFactorData fd in plotList)
-                file.WriteLine(fd.ForestName + "," + fd.PlotNumber + "," + fd.PlotArea + "," + fd.FertilityFactor);
+                file.WriteLine(fd.ForestName + "," + fd.PlotNumber + "," + fd.PlotArea + "," + fd.FertilityFactor.ToString(CultureInfo.InvariantCulture));
 
             file.Close();
             this.tb_compute_next_data_end.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;

@@ -1,6 +1,8 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -88,6 +90,23 @@ public class Zelig_Fertility_FactorTests : IDisposable
         Click("b_compute");
         Assert.Equal("*** WARNING: enter tree data (number, code, dbh)", Text("tb_compute_next_data_end"));
         Assert.Equal("Estimated fertility factor (Mg/ha/year):", Text("lb_estimated_fertility_factor"));
+    }
+
+    [Fact]
+    public void Compute_ReadsTheDbhAndWritesTheFactorWithADecimalPointUnderAFrenchCulture()
+    {
+        CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+        Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-CA");
+        try
+        {
+            EnterPlot("Mauricie", "7", "400", 0, "1 SAB 20\r\n2 EPN 8,0");
+            Click("b_compute");
+            Assert.Equal("Mauricie,7,400,0.128309506054377", File.ReadAllLines(is_csv)[1]);
+        }
+        finally
+        {
+            Thread.CurrentThread.CurrentCulture = culture;
+        }
     }
 
     [Theory]
