@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace Zelig_Fertility
@@ -333,7 +334,7 @@ public partial class Zelig_Fertility_Factor
             FertilyFactorData fd = new FertilyFactorData();
             fd.ForestName = tb_forest_are_name.Text;
             fd.PlotNumber = tb_plot_number.Text;
-            fd.PlotArea = tb_plot_area.Text;
+            fd.PlotArea = double.Parse(tb_plot_area.Text).ToString(CultureInfo.InvariantCulture);
             fd.FertilityFactor = ff;
             plotList.Add(fd);
             writeToCompfertility();

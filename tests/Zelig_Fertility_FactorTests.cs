@@ -93,13 +93,13 @@ public class Zelig_Fertility_FactorTests : IDisposable
     }
 
     [Fact]
-    public void Compute_ReadsTheDbhAndWritesTheFactorWithADecimalPointUnderAFrenchCulture()
+    public void Compute_ReadsTheDbhAndWritesTheAreaAndFactorWithADecimalPointUnderAFrenchCulture()
     {
         CultureInfo culture = Thread.CurrentThread.CurrentCulture;
         Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-CA");
         try
         {
-            EnterPlot("Mauricie", "7", "400", 0, "1 SAB 20\r\n2 EPN 8,0");
+            EnterPlot("Mauricie", "7", "400,0", 0, "1 SAB 20\r\n2 EPN 8,0");
             Click("b_compute");
             Assert.Equal("Mauricie,7,400,0.128309506054377", File.ReadAllLines(is_csv)[1]);
         }
