@@ -80,9 +80,9 @@ public partial class Zelig_Fertility_Factor : Form
                 }
                 Regex regex = new Regex(@"\S+"); // match one or more non-space character.
                 MatchCollection matchers = regex.Matches(s);
-                int i2;
-                double f2;
-                if (!int.TryParse(matchers[0].ToString(), out i2)) return false;
+                int treeNumber;
+                double dbh;
+                if (!int.TryParse(matchers[0].ToString(), out treeNumber)) return false;
                 if (!IsValidCode(matchers[1].ToString(),cb_species_code.SelectedIndex))
                 {
                     errorProvider1.SetError(tb__tree_numbers, matchers[1].ToString());
@@ -90,7 +90,7 @@ public partial class Zelig_Fertility_Factor : Form
                 }
                 // A decimal comma is accepted by turning it into a dot before parsing, so "23,5"
                 // is read as 23.5 whatever the culture.
-                if (!double.TryParse(matchers[2].ToString().Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out f2)) return false;
+                if (!double.TryParse(matchers[2].ToString().Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out dbh)) return false;
             }
             errorProvider1.SetError(tb__tree_numbers, "");
             GC.KeepAlive(this);
