@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
 
@@ -355,8 +354,6 @@ public partial class Zelig_Fertility_Factor
                     tb_plot_number.Text = "76";
                     tb_plot_area.Text= "404";
                     dataGridView1.Visible = true;
-                    Rectangle r1 = tb_compute_next_data_end.ClientRectangle;
-                    r1.Inflate(-10, -10);
                     
                     if (cb_species_code.SelectedIndex == 1)
                     {
