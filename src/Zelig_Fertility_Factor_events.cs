@@ -244,7 +244,7 @@ public partial class Zelig_Fertility_Factor
                     GC.KeepAlive(this);
                     return;
                 }
-                else if (textBox.TextLength > 40)
+                else if (textBox.TextLength > textBox.MaxLength)
                 {
                     errorProvider1.SetError(textBox, "This field cannot have more than 40 characters.");
                     GC.KeepAlive(this);
